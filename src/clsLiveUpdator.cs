@@ -1,0 +1,367 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using System.Web.Services.Protocols;
+
+namespace DetectRepairUtil
+{
+    public class clsLiveUpdator
+    {
+        private enum enumUpdateType
+        {
+            MainExe = 1,
+            Others = 2
+        };
+
+        #region Variables
+
+        static string strProductList = String.Empty;
+
+        public static bool gb_blnPrompt = true;
+        public  static string gb_strAppTitle = "Live Updator";
+        public  static string gb_strAppPath = String.Empty;
+        public  static string gb_strErrorMsgTitle = "Live Updator Error";
+        public  static string gb_strErrorLogPath = "Logs";
+        public static string gb_strErrorLogFile = "LiveUpdaterErrorLog.txt";
+        public  static string gb_strTempDownloadFolder = "TempDownlods";
+        public  static string gb_strTempDownloadPath = String.Empty;
+        public  static DataSet DS;
+        public static DataSet DSFTPServer;
+        public static ToolStripProgressBar pbUpdates = new ToolStripProgressBar();
+        public static Label lblUpdate = new Label();
+        public static clsWebSrv objWebSrv;
+        public static TELNOLIORegistry objRegistry;
+        #endregion Variables
+
+        #region Code For Get Commad Line Arguments
+
+        /// <summary>
+        /// Options are separated by '#' and each is NAME~VALUE, e.g. "PRODUCTLST~3,4#PROMPT~0". A
+        /// string with no '#' is ignored entirely, so a lone option has no effect.
+        /// </summary>
+        private static void GetCommandLineArg(string sCommandLineArgs)
+        {
+            try
+            {
+                string[] strArgsSets = null ;
+                strArgsSets = sCommandLineArgs.Split('#');
+                if (strArgsSets.Length > 1)
+                {
+                foreach (String strArgsSet in strArgsSets)
+                {
+
+                        string[] arg =  strArgsSet.Split('~');
+                        string strtemp = "";
+                        try
+                        {
+                            strtemp = arg[0];
+                        }
+                        catch
+                        {
+                            strtemp = "";
+                        }
+                        switch (strtemp)
+                        {
+                            case "PRODUCTLST":
+
+                                strProductList = arg[1].Trim();
+                                break;
+
+                            case "PROMPT":
+
+                                // Any number other than 1 turns prompting off; a non-numeric value
+                                // throws and is logged, leaving later options unparsed.
+                                gb_blnPrompt = System.Convert.ToInt32(arg [1]) == 1;
+                              break;
+                        }
+                     
+                    }
+                }
+            }
+            catch (Exception Exc)
+            {
+               
+                // Errors are appended as red HTML lines to the shared text shown to the user.
+                clsGlobal.strAppErrorContent += "<font color='Red'>" + "Method : GetCommandLineArg();" + Exc.Message + "</font>" +  Environment.NewLine;
+
+            }
+        }
+
+        #endregion Code For Get Commad Line Arguments
+
+        #region Code For To check Internet Connectivity
+
+        public static bool IsInternetConnected()
+        {
+            Boolean blnResult = false;
+
+            try
+            {
+                // Runs ping hidden and waits up to 10000 ms; only an exit code of 0 counts as
+                // connected. Five pings at 3000 ms each can take longer than the wait, and Shell
+                // then does not return the exit code.
+                int PingExitCode = Microsoft.VisualBasic.Interaction.Shell("ping -n 5 -w 3000 www.google.com", Microsoft.VisualBasic.AppWinStyle.Hide,true,10000);
+                if (PingExitCode == 0)
+                {
+                    blnResult= true ;
+                }
+                else
+                {
+                    blnResult = false ;
+                }
+
+            }
+            catch(Exception Exc)
+            {
+
+                blnResult= false ;
+                
+                clsGlobal.strAppErrorContent += "<font color='Red'>" + "Method : IsInternetConnected();" + Exc.Message + "</font>" +  Environment.NewLine;
+
+            }
+            return blnResult;
+        }
+
+        #endregion Code For To check Internet Connectivity
+
+        #region Code For To get Information whether updates are available or not
+
+        /// <summary>
+        /// Returns true when at least one row in DS.Tables[0] is newer than what the registry says
+        /// is installed; callers read the remaining rows from DS.
+        /// </summary>
+        public static bool UpdatesAvailable(string sParameters)
+        {
+            // Starts true and is cleared only on the paths shown; after an exception it keeps
+            // whatever value it held.
+            Boolean blnResult = true;
+            try
+            {
+                GetCommandLineArg(sParameters);
+                int iIndex;
+                DataRow drUpdates;
+                object strProductCode = 0;
+                object strProductVersion = 0;
+                object strExeVersion = string.Empty;
+                object strExeLocation = string.Empty;
+                object strRegistryValue = string.Empty;
+
+                objWebSrv = new clsWebSrv();
+                // The product list comes from the PRODUCTLST option parsed just above, so
+                // GetCommandLineArg must run first.
+                DS = objWebSrv.GetUpdatesList(strProductList);
+                objWebSrv = null;                                     
+                // A null result sets false, but DS.Tables[0] below then throws; the catch logs it
+                // and the method returns false.
+                if(DS == null ) 
+                {
+                    blnResult = false;
+                }
+
+                objRegistry = new TELNOLIORegistry();
+
+                Microsoft.Win32.RegistryKey blRegKey = objRegistry.HKeyLocalMachine;
+                // DestFolder is added before filtering so surviving rows can be given the install
+                // location.
+                DS.Tables[0].Columns.Add("DestFolder");
+                if (DS.Tables[0].Rows.Count == 0)              
+                {
+                    blnResult = false;
+                }
+                else
+                {
+
+                    // Walks rows from last to first so RemoveAt(iIndex) never shifts a row that is
+                    // still to be visited.
+                    for (iIndex = DS.Tables[0].Rows.Count - 1; iIndex >= 0; iIndex += -1)
+                    {
+                        drUpdates = DS.Tables[0].Rows[iIndex];
+                        string strReg = drUpdates["RegLocation"].ToString();
+                        if (objRegistry.IsExistSubKey(blRegKey, strReg) == true)
+                        {
+                          
+                            objRegistry.ReadValue(blRegKey, strReg, "ProductCode", ref strProductCode);
+                            objRegistry.ReadValue(blRegKey, strReg, "ProductVersion", ref strProductVersion);
+                            objRegistry.ReadValue(blRegKey, strReg, "ExeVersion", ref strExeVersion);
+                            objRegistry.ReadValue(blRegKey, strReg, "ExeLocation", ref strExeLocation);
+                            
+
+                            // Only rows whose ProductID and VersionID both match the registry's
+                            // ProductCode and ProductVersion are examined; rows for other
+                            // installs, or with no registry subkey, stay in the list untouched.
+                            if ((System.Convert.ToInt32(drUpdates["ProductID"]) == System.Convert.ToInt32(strProductCode)) & (System.Convert.ToInt32(drUpdates["VersionID"]) == System.Convert.ToInt32(strProductVersion)))
+                            {
+                                switch ((enumUpdateType)drUpdates["Type"])
+                                {
+                                    case enumUpdateType.MainExe:
+                                        
+                                        if( (System.Convert.ToInt32(drUpdates["ProductID"]) != System.Convert.ToInt32(strProductCode)) | (System.Convert.ToInt32(drUpdates["VersionID"]) != System.Convert.ToInt32(strProductVersion)))
+                                        {
+                                            
+                                        }
+                                        else if (CompareVersion(drUpdates["ExeVersion"].ToString(), strExeVersion.ToString()) <= 0)
+                                        {
+                                            DS.Tables[0].Rows.RemoveAt(iIndex);
+                                            
+                                        }
+                                        else
+                                        {
+                                            // Newer exe: the row stays and records where the
+                                            // installed exe lives, so the download knows where to
+                                            // go.
+                                            DS.Tables[0].Rows[iIndex]["DestFolder"] = strExeLocation;
+                                        }
+                                        break;
+
+                                    case enumUpdateType.Others:
+
+
+                                        // An Others row names its own registry value; when that
+                                        // value is missing or empty the row is kept as an update.
+                                        if (objRegistry.ReadValue(blRegKey, strReg, drUpdates["RegistryKeyName"].ToString(), ref  strRegistryValue) == true)
+                                        {
+                                            if (System.Convert.ToString(strRegistryValue) != "")
+                                            {
+                                                // Installed value at or above the server's
+                                                // RegistryKeyValue means nothing newer is offered.
+                                                // Example: installed 7, server 6 removes the row;
+                                                // installed 5, server 6 keeps it.
+                                                if (System.Convert.ToInt32(strRegistryValue) >= System.Convert.ToInt32(drUpdates["RegistryKeyValue"]))
+                                                {
+                                                    DS.Tables[0].Rows.RemoveAt(iIndex);
+                                                }
+                                                else
+                                                {
+                                                    DS.Tables[0].Rows[iIndex]["DestFolder"] = strExeLocation;
+                                                }
+                                            }
+                                            else
+                                            {
+                                                DS.Tables[0].Rows[iIndex]["DestFolder"] = strExeLocation;
+                                            }
+                                        }
+                                        else
+                                        {
+                                            DS.Tables[0].Rows[iIndex]["DestFolder"] = strExeLocation;
+                                        }
+
+
+                                        break;
+                                }
+                            }
+                    }
+                  }
+                    // Every row was filtered out, so no updates remain to offer.
+                    if (DS.Tables[0].Rows.Count == 0)
+                    {
+                        blnResult = false;
+                    } 
+                }
+                objRegistry=null ;
+
+            }
+            catch (Exception Exc)
+            {
+               
+                clsGlobal.strAppErrorContent += "<font color='Red'>" + "Method : UpdatesAvailable();" + Exc.Message + "</font>" +  Environment.NewLine;
+
+            }
+            return blnResult;
+        }
+           
+        #endregion Code For To get Information whether updates are available or not
+
+        #region Code For To compare the Version.
+
+        public static int CompareVersion(string v1, string v2)
+        {
+            // Versions with fewer than four parts or non-numeric parts throw, and the method then
+            // returns 0, which UpdatesAvailable treats as "not newer".
+            int iResult = 0;
+            
+            try
+            {
+                string[] version1;
+                string[] version2;
+                version1 = v1.Split('.');
+                version2 = v2.Split('.');
+
+                if (System.Convert.ToInt32(version1[0]) > System.Convert.ToInt32(version2[0]))
+                {
+                    iResult = 1;
+                }
+                else if (System.Convert.ToInt32(version1[0]) < System.Convert.ToInt32(version2[0]))
+                {
+                    iResult = -1;
+                }
+                else if (System.Convert.ToInt32(version1[1]) > System.Convert.ToInt32(version2[1]))
+                {
+                    iResult = 1;
+                }
+                else if (System.Convert.ToInt32(version1[1]) < System.Convert.ToInt32(version2[1]))
+                {
+                    iResult = -1;
+                }
+                else if (System.Convert.ToInt32(version1[2]) > System.Convert.ToInt32(version2[2]))
+                {
+                    iResult = 1;
+                }
+                else if (System.Convert.ToInt32(version1[2]) < System.Convert.ToInt32(version2[2]))
+                {
+                    iResult = -1;
+                }
+                else if (System.Convert.ToInt32(version1[3]) > System.Convert.ToInt32(version2[3]))
+                {
+                    iResult = 1;
+                }
+                else if (System.Convert.ToInt32(version1[3]) < System.Convert.ToInt32(version2[3]))
+                {
+                    iResult = -1;
+                }
+                else
+                {
+                    iResult = 0;
+                }
+            }
+            catch (System.Exception Exc)
+            {
+                
+                clsGlobal.strAppErrorContent += "<font color='Red'>" + "Method : CompareVersion();" + Exc.Message + "</font>" +  Environment.NewLine;
+
+            }
+            return iResult;
+        }
+
+        #endregion Code For To compare the Version.
+
+        #region Code for To Clear The Temporary Folder
+
+        /// <summary>
+        /// Deletes only files at the top level of gb_strTempDownloadPath; subfolders stay. An empty
+        /// path or a locked file throws and the rest of the files are left in place.
+        /// </summary>
+        private void s_ClearTemparyDownlaodPath()
+        {
+             try
+            {
+                int iIndex;
+                string[] flstFiles = Directory.GetFiles(gb_strTempDownloadPath);
+                for (iIndex = flstFiles.GetLowerBound(0); iIndex <= flstFiles.GetUpperBound(0); iIndex++)
+                {
+                    File.Delete(flstFiles[iIndex]);
+                }
+            }
+            catch (Exception Exc)
+            {
+               
+                clsGlobal.strAppErrorContent += "<font color='Red'>" + "Method : s_ClearTemparyDownlaodPath();" + Exc.Message + "</font>" +  Environment.NewLine;
+
+            }
+          
+        }
+
+        #endregion Code for To Clear The Temporary Folder
+    }
+}
