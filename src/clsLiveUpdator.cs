@@ -153,9 +153,10 @@ namespace DetectRepairUtil
                 // GetCommandLineArg must run first.
                 DS = objWebSrv.GetUpdatesList(strProductList);
                 objWebSrv = null;                                     
-                // A null result sets false, but DS.Tables[0] below then throws; the catch logs it
-                // and the method returns false.
-                if(DS == null ) 
+                // A null result, or the empty DataSet clsWebSrv gives when the service can't be
+                // reached, sets false; DS.Tables[0] below then throws, the catch logs it and the
+                // method returns false.
+                if(DS == null || DS.Tables.Count == 0) 
                 {
                     blnResult = false;
                 }
@@ -363,5 +364,73 @@ namespace DetectRepairUtil
         }
 
         #endregion Code for To Clear The Temporary Folder
+
+        #region Code For To Download the Updates
+
+        /// <summary>
+        /// Downloads the FileName of each row left in DS.Tables[0] that has a DestFolder from the
+        /// first FTP server of the service into the temporary folder, and copies it into
+        /// DestFolder. Answers true when every file arrived.
+        /// </summary>
+        public bool DownloadUpdates()
+        {
+            Boolean blnResult = false;
+            CTPLFTPClient objFTPClient = null;
+            try
+            {
+                if (gb_blnPrompt == true)
+                {
+                    if (MessageBox.Show("Updates are available. Do you want to download them now?", gb_strAppTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    {
+                        return false;
+                    }
+                }
+
+                gb_strAppPath = Application.StartupPath;
+                gb_strTempDownloadPath = Path.Combine(gb_strAppPath, gb_strTempDownloadFolder);
+                Directory.CreateDirectory(gb_strTempDownloadPath);
+                s_ClearTemparyDownlaodPath();
+
+                objWebSrv = new clsWebSrv();
+                DSFTPServer = objWebSrv.GetFTPServerList();
+                objWebSrv = null;
+
+                DataRow drServer = DSFTPServer.Tables[0].Rows[0];
+                objFTPClient = new CTPLFTPClient(drServer["ServerName"].ToString(), drServer["ServerPath"].ToString(), drServer["UserName"].ToString(), drServer["Password"].ToString(), System.Convert.ToInt32(drServer["Port"]));
+
+                blnResult = true;
+                foreach (DataRow drUpdates in DS.Tables[0].Rows)
+                {
+                    string strDestFolder = drUpdates["DestFolder"].ToString();
+                    if (strDestFolder != "")
+                    {
+                        string strFileName = drUpdates["FileName"].ToString();
+                        string strTempFile = Path.Combine(gb_strTempDownloadPath, strFileName);
+                        if (objFTPClient.download(strFileName, strTempFile, false) == true)
+                        {
+                            File.Copy(strTempFile, Path.Combine(strDestFolder, strFileName), true);
+                        }
+                        else
+                        {
+                            blnResult = false;
+                        }
+                    }
+                }
+                s_ClearTemparyDownlaodPath();
+            }
+            catch (Exception Exc)
+            {
+                blnResult = false;
+                clsGlobal.strAppErrorContent += "<font color='Red'>" + "Method : DownloadUpdates();" + Exc.Message + "</font>" +  Environment.NewLine;
+
+            }
+            if (objFTPClient != null)
+            {
+                objFTPClient.close();
+            }
+            return blnResult;
+        }
+
+        #endregion Code For To Download the Updates
     }
 }
