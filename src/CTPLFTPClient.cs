@@ -3,6 +3,7 @@ using System.Text;
 using System.Net.Sockets;
 using System.Net;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace DetectRepairUtil
@@ -117,6 +118,9 @@ namespace DetectRepairUtil
         private int retValue;
         private int bytes;
         private string Reply;
+        //One read can hold two replies (the 150 and 226 of a short transfer), so what follows
+        //the reply's last line ("code text") is kept for the next readReply
+        private string mPendingReply = "";
         private string mes;
         byte[] Buffer = new byte[BLOCK_SIZE];
         bool Logined;
@@ -676,7 +680,10 @@ namespace DetectRepairUtil
             try
             {
                 mes = "";
-                Reply = readLine();
+                Reply = (mPendingReply != "") ? mPendingReply : readLine();
+                Match mtLastLine = Regex.Match(Reply, @"^\d{3} [^\n]*\n", RegexOptions.Multiline);
+                mPendingReply = mtLastLine.Success ? Reply.Substring(mtLastLine.Index + mtLastLine.Length) : "";
+                Reply = Reply.Substring(0, Reply.Length - mPendingReply.Length);
                 retValue = Int32.Parse(Reply.Substring(0, 3));
             }
             catch (Exception ex)
