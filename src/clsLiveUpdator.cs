@@ -99,10 +99,10 @@ namespace DetectRepairUtil
 
             try
             {
-                // Runs ping hidden and waits up to 10000 ms; only an exit code of 0 counts as
-                // connected. Five pings at 3000 ms each can take longer than the wait, and Shell
-                // then does not return the exit code.
-                int PingExitCode = Microsoft.VisualBasic.Interaction.Shell("ping -n 5 -w 3000 www.google.com", Microsoft.VisualBasic.AppWinStyle.Hide,true,10000);
+                // Runs ping hidden and waits up to 10000 ms; only ping's exit code 0 counts as
+                // connected, and a ping that has not ended by then counts as not connected.
+                System.Diagnostics.Process prcPing = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ping", "-n 5 -w 3000 www.google.com") { WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden, CreateNoWindow = true, UseShellExecute = false });
+                int PingExitCode = prcPing.WaitForExit(10000) ? prcPing.ExitCode : -1;
                 if (PingExitCode == 0)
                 {
                     blnResult= true ;

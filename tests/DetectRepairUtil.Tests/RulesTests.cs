@@ -74,5 +74,14 @@ namespace DetectRepairUtil.Tests
 
             Assert.Contains("<font color='Red'>Method : GetCommandLineArg();", clsGlobal.strAppErrorContent);
         }
+
+        [Fact]
+        public void IsInternetConnected_WithoutInternet_AnswersFalseAndLogsNothing()
+        {
+            clsGlobal.strAppErrorContent = string.Empty;
+
+            Assert.False(clsLiveUpdator.IsInternetConnected());
+            Assert.Equal(string.Empty, clsGlobal.strAppErrorContent);
+        }
     }
 }
