@@ -134,8 +134,8 @@ namespace DetectRepairUtil
         /// </summary>
         public static bool UpdatesAvailable(string sParameters)
         {
-            // Starts true and is cleared only on the paths shown; after an exception it keeps
-            // whatever value it held.
+            // Starts true and is cleared on the paths shown; after an exception it is false, as
+            // the rows may not have been filtered.
             Boolean blnResult = true;
             try
             {
@@ -265,7 +265,7 @@ namespace DetectRepairUtil
             }
             catch (Exception Exc)
             {
-               
+                blnResult = false;
                 clsGlobal.strAppErrorContent += "<font color='Red'>" + "Method : UpdatesAvailable();" + Exc.Message + "</font>" +  Environment.NewLine;
 
             }

@@ -1,6 +1,7 @@
 using System.Data;
 using System.IO;
 using System.Linq;
+using Microsoft.Win32;
 using Xunit;
 
 namespace DetectRepairUtil.Tests
@@ -24,7 +25,7 @@ namespace DetectRepairUtil.Tests
         }
 
         [Fact]
-        public void UpdatesAvailable_WithTheServiceDown_AnswersFalse()
+        public void UpdatesAvailable_WithTheServiceDownOrANonNumericRegistryValue_AnswersFalse()
         {
             clsGlobal.strAppErrorContent = string.Empty;
             string strUrl = TestSupport.SetServiceUrl("DetectRepairUtil_TDSRegSrv_TDSRegSrv", TestSupport.cn_ClosedUrl);
@@ -36,6 +37,19 @@ namespace DetectRepairUtil.Tests
             finally
             {
                 TestSupport.SetServiceUrl("DetectRepairUtil_TDSRegSrv_TDSRegSrv", strUrl);
+            }
+
+            RegistryKey regProduct = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Norrilia Technologies\SureTDS2013");
+            regProduct.SetValue("ReportsVersion", "five");
+            try
+            {
+                Assert.False(clsLiveUpdator.UpdatesAvailable(clsGlobal.cn_ProductList));
+                Assert.Contains("<font color='Red'>Method : UpdatesAvailable();", clsGlobal.strAppErrorContent);
+            }
+            finally
+            {
+                regProduct.SetValue("ReportsVersion", 5);
+                regProduct.Close();
             }
         }
 
