@@ -197,6 +197,7 @@ namespace DetectRepairUtil
         public string[] GetFileList(string pMask)
         {
             string[] strSplitFiles = null;
+            Socket cSocket = null;
 
             try
             {
@@ -207,7 +208,7 @@ namespace DetectRepairUtil
                 }
                 
                 //Create data connection with the server
-                Socket cSocket = createDataSocket();
+                cSocket = createDataSocket();
 
                 //Send the command to the server with the filename parameter
                 sendCommand("NLST " + pMask);
@@ -222,13 +223,13 @@ namespace DetectRepairUtil
                 {
                     int bytes = cSocket.Receive(Buffer, Buffer.Length, 0);
                     mes += ASCII.GetString(Buffer, 0, bytes);
-                    if (bytes < Buffer.Length)
+                    if (bytes == 0)
                     {
                         break;
                     }
                 }
 
-                strSplitFiles = mes.Split('\n');
+                strSplitFiles = mes.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
                 //After successful downloading the operation needs closing of Data sockets
                 cSocket.Close();
@@ -437,10 +438,10 @@ namespace DetectRepairUtil
             bool retStatus;
             long offset;
             Stream st;
+            Socket cSocket = null;
             
             try
             {
-                Socket cSocket;
                 long bytesPos;
                 long fileSize;
                 float rcvSize;
@@ -529,7 +530,7 @@ namespace DetectRepairUtil
                     
                     //Monitos the Downloading Progress
                     totalRecBytes += bytes;
-                    totalFTPBytes = ((float)totalRecBytes / rcvSize) * 100;
+                    totalFTPBytes = (rcvSize > 0) ? ((float)totalRecBytes / rcvSize) * 100 : 100;
                     currentProgressStatus = Convert.ToInt32(totalFTPBytes);
                     mLBL.ResetText();
                     mLBL.Text = "Downloading " + remFileName + " -> " + currentProgressStatus + " % Completed";
@@ -540,6 +541,8 @@ namespace DetectRepairUtil
                 } while (bytes > 0);
 
                 {
+                    //Drops what a longer file of the same name left beyond the downloaded bytes
+                    Output.SetLength(Output.Position);
                     Output.Close();
                     
                     if (cSocket.Connected)

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using Xunit;
 
@@ -25,7 +26,8 @@ namespace DetectRepairUtil.Tests
             File.WriteAllText(strServedFile, "obsolete");
             CTPLFTPClient objFTPClient = NewClient(2121);
 
-            string[] strFiles = objFTPClient.GetFileList("*").Select(strName => strName.Trim()).ToArray();
+            string[] strFiles = objFTPClient.GetFileList("*");
+            Assert.DoesNotContain("", strFiles);
             Assert.Contains("Reports.dat", strFiles);
             Assert.Contains("Obsolete.dat", strFiles);
             Assert.Equal(new FileInfo(Path.Combine(TestSupport.FtpFolder, "Reports.dat")).Length,
@@ -38,20 +40,26 @@ namespace DetectRepairUtil.Tests
         }
 
         [Fact]
-        public void download_FetchesWholeAndResumed_AndFailsForAMissingFile()
+        public void download_FetchesWholeAgainResumedAndEmpty_AndFailsForAMissingFile()
         {
             byte[] bytServed = File.ReadAllBytes(Path.Combine(TestSupport.FtpFolder, "SureTDSEnt13.exe"));
             string strWhole = Path.GetTempFileName();
             string strResumed = Path.GetTempFileName();
+            string strServedEmpty = Path.Combine(TestSupport.FtpFolder, "Empty.dat");
             File.Delete(strWhole);
             File.WriteAllBytes(strResumed, bytServed.Take(700).ToArray());
+            File.WriteAllText(strServedEmpty, "");
             CTPLFTPClient objFTPClient = NewClient(2121);
 
             Assert.True(objFTPClient.download("SureTDSEnt13.exe", strWhole, false));
             Assert.Equal("Downloading SureTDSEnt13.exe -> 100 % Completed", clsLiveUpdator.lblUpdate.Text);
+            File.AppendAllText(strWhole, "stale tail");
+            Assert.True(objFTPClient.download("SureTDSEnt13.exe", strWhole, false));
             Assert.True(objFTPClient.download("SureTDSEnt13.exe", strResumed, true));
+            Assert.True(objFTPClient.download("Empty.dat", Path.GetTempFileName(), false));
             Assert.False(objFTPClient.download("Missing.dat", Path.GetTempFileName(), false));
             objFTPClient.close();
+            File.Delete(strServedEmpty);
 
             Assert.Equal(bytServed, File.ReadAllBytes(strWhole));
             Assert.Equal(bytServed, File.ReadAllBytes(strResumed));
@@ -67,10 +75,11 @@ namespace DetectRepairUtil.Tests
         }
 
         [Fact]
-        public void download_WithTheTransferRepliesInOneRead_Completes()
+        public void download_and_GetFileList_ReadWhatTheServerSendsInOneReadOrInChunks()
         {
             // A scripted server that writes the 150 and the 226 of RETR at once, as a fast server
-            // can for a short file; it hangs up when no command comes for 10 s.
+            // can for a short file, and the NLST listing in two chunks, as a slow one can; it hangs
+            // up when no command comes for 10 s.
             TcpListener tlControl = new TcpListener(IPAddress.Loopback, 0);
             TcpListener tlData = new TcpListener(IPAddress.Loopback, 0);
             tlControl.Start();
@@ -96,6 +105,17 @@ namespace DetectRepairUtil.Tests
                                 }
                                 swReplies.Write("150 opening\r\n226 done\r\n");
                             }
+                            else if (strCommand.StartsWith("NLST"))
+                            {
+                                swReplies.Write("150 opening\r\n");
+                                using (TcpClient tcData = tlData.AcceptTcpClient())
+                                {
+                                    tcData.GetStream().Write(Encoding.ASCII.GetBytes("a.dat\r\n"), 0, 7);
+                                    Thread.Sleep(500);
+                                    tcData.GetStream().Write(Encoding.ASCII.GetBytes("b.dat\r\n"), 0, 7);
+                                }
+                                swReplies.Write("226 done\r\n");
+                            }
                             else
                             {
                                 swReplies.Write(strCommand.StartsWith("USER") ? "230 in\r\n" : strCommand.StartsWith("SIZE") ? "213 3\r\n"
@@ -115,6 +135,7 @@ namespace DetectRepairUtil.Tests
             CTPLFTPClient objFTPClient = new CTPLFTPClient("127.0.0.1", "updates", "anonymous", "guest", ((IPEndPoint)tlControl.LocalEndpoint).Port);
 
             Assert.True(objFTPClient.download("Short.dat", strLocal, false));
+            Assert.Equal(new[] { "a.dat", "b.dat" }, objFTPClient.GetFileList("*"));
             objFTPClient.close();
             thServer.Join();
             tlControl.Stop();
