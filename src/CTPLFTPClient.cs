@@ -244,6 +244,10 @@ namespace DetectRepairUtil
             }
             catch (Exception ex)
             {
+                if (cSocket != null)
+                {
+                    cSocket.Close();
+                }
                 clsGlobal.strAppErrorContent = clsGlobal.strAppErrorContent + "<font color='Red'>" +
                 "Method : GetFileList();" + ex.Message + "</font>" + System.Environment.NewLine;
             }
@@ -302,6 +306,8 @@ namespace DetectRepairUtil
                 {
                     clsGlobal.strAppErrorContent = clsGlobal.strAppErrorContent + "<font color='Red'>" +
                     "Method : Login();" + ex.Message + "</font>" + System.Environment.NewLine;
+                    cleanup();
+                    return;
                 }
 
                 blnWait = true;
@@ -561,9 +567,19 @@ namespace DetectRepairUtil
                     retStatus = true;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 retStatus = false;
+                if (Output != null)
+                {
+                    Output.Close();
+                }
+                if (cSocket != null)
+                {
+                    cSocket.Close();
+                }
+                clsGlobal.strAppErrorContent = clsGlobal.strAppErrorContent + "<font color='Red'>" +
+                "Method : download();" + ex.Message + "</font>" + System.Environment.NewLine;
             }
 
             return retStatus;
@@ -691,6 +707,7 @@ namespace DetectRepairUtil
             }
             catch (Exception ex)
             {
+                retValue = 0;
                 clsGlobal.strAppErrorContent = clsGlobal.strAppErrorContent + "<font color='Red'>" +
                 "Method : readReply();" + ex.Message + "</font>" + System.Environment.NewLine;
             }
@@ -773,6 +790,7 @@ namespace DetectRepairUtil
             }
             catch (Exception ex)
             {
+                retValue = 0;
                 clsGlobal.strAppErrorContent = clsGlobal.strAppErrorContent + "<font color='Red'>" +
                 "Method : sendCommand();" + ex.Message + "</font>" + System.Environment.NewLine;
             }
