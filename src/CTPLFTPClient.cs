@@ -409,11 +409,11 @@ namespace DetectRepairUtil
         }
 
         //Downloads file from server and saves in mentioned location with the same name, which is mentioned(remFileName, resume)
-        public void download(string remFileName, bool resume1)
+        public void download(string remFileName, bool resume)
         {
             try
             {
-                download(remFileName, "", resume1);
+                download(remFileName, "", resume);
             }
             catch (Exception ex)
             {
@@ -439,7 +439,7 @@ namespace DetectRepairUtil
 
         //Downloads file from FTP server and saves it in the specified location with the specified name. 
         //remFileName – specifies the name of the file to be downloaded. locFileName – specifies the location and/or the name of the file to be saved on the local computer.  
-        public bool download(string remFileName, string locFileName, bool resume1)
+        public bool download(string remFileName, string locFileName, bool resume)
         {
             bool retStatus;
             long offset;
@@ -483,7 +483,7 @@ namespace DetectRepairUtil
                 
                 //If we need to start exactly from the place we stops
                 offset = 0;
-                if (resume1)
+                if (resume)
                 {
                     //Start from the position we stop the last time
                     offset = Output.Length;
@@ -680,11 +680,11 @@ namespace DetectRepairUtil
         }
         
         //Debug setting. To see all forming information change setDebug(true) 
-        public void setDebug(bool debug1)
+        public void setDebug(bool debug)
         {
             try
             {
-                Debug = debug1;
+                Debug = debug;
             }
             catch (Exception ex)
             {
