@@ -255,7 +255,7 @@ namespace DetectRepairUtil
             return strSplitFiles;
         }
 
-        // размер файла в байтах
+        //Size of the file in bytes
         public long getFileSize(string filename)
         {
             long fileSize = 0;
@@ -526,7 +526,7 @@ namespace DetectRepairUtil
                 mPB.Visible = true;
                 mLBL.Visible = true;
                 
-                rcvSize = (float)fileSize;
+                rcvSize = fileSize;
                 totalRecBytes = 0;
                 
                 do
@@ -536,7 +536,7 @@ namespace DetectRepairUtil
                     
                     //Monitos the Downloading Progress
                     totalRecBytes += bytes;
-                    totalFTPBytes = (rcvSize > 0) ? ((float)totalRecBytes / rcvSize) * 100 : 100;
+                    totalFTPBytes = (rcvSize > 0) ? (totalRecBytes / rcvSize) * 100 : 100;
                     currentProgressStatus = Convert.ToInt32(totalFTPBytes);
                     mLBL.ResetText();
                     mLBL.Text = "Downloading " + remFileName + " -> " + currentProgressStatus + " % Completed";
@@ -783,7 +783,7 @@ namespace DetectRepairUtil
         {
             try
             {
-                byte[] cmdBytes = System.Text.Encoding.ASCII.GetBytes((command + "\r\n").ToCharArray());
+                byte[] cmdBytes = System.Text.Encoding.ASCII.GetBytes(command + "\r\n");
                 ClientSocket.Send(cmdBytes, cmdBytes.Length, 0);
                 
                 readReply();
