@@ -176,7 +176,7 @@ namespace DetectRepairUtil
 
                     // Walks rows from last to first so RemoveAt(iIndex) never shifts a row that is
                     // still to be visited.
-                    for (iIndex = DS.Tables[0].Rows.Count - 1; iIndex >= 0; iIndex += -1)
+                    for (iIndex = DS.Tables[0].Rows.Count - 1; iIndex >= 0; iIndex--)
                     {
                         drUpdates = DS.Tables[0].Rows[iIndex];
                         string strReg = drUpdates["RegLocation"].ToString();
@@ -198,11 +198,7 @@ namespace DetectRepairUtil
                                 {
                                     case enumUpdateType.MainExe:
                                         
-                                        if( (System.Convert.ToInt32(drUpdates["ProductID"]) != System.Convert.ToInt32(strProductCode)) | (System.Convert.ToInt32(drUpdates["VersionID"]) != System.Convert.ToInt32(strProductVersion)))
-                                        {
-                                            
-                                        }
-                                        else if (CompareVersion(drUpdates["ExeVersion"].ToString(), strExeVersion.ToString()) <= 0)
+                                        if (CompareVersion(drUpdates["ExeVersion"].ToString(), strExeVersion.ToString()) <= 0)
                                         {
                                             DS.Tables[0].Rows.RemoveAt(iIndex);
                                             
